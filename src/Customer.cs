@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using static EvveLin.Admin.DtoClasses.CustomerTypes;
+using EvveLin.Admin.DtoClasses.CustomerTypes;
 
 // ReSharper disable ConvertPropertyToExpressionBody
 

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using static EvveLin.Admin.DtoClasses.GatewayTypes;
+using EvveLin.Admin.DtoClasses.GatewayTypes;
 
 // ReSharper disable ConvertPropertyToExpressionBody
 

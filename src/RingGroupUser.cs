@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using static EvveLin.Admin.DtoClasses.RingGroupUserTypes;
+using EvveLin.Admin.DtoClasses.RingGroupUserTypes;
 
 // ReSharper disable ConvertPropertyToExpressionBody
 

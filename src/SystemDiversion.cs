@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using static EvveLin.Admin.DtoClasses.SystemDiversionTypes;
+using EvveLin.Admin.DtoClasses.SystemDiversionTypes;
 
 
 // ReSharper disable ConvertPropertyToExpressionBody

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using static EvveLin.Admin.DtoClasses.TimeProfileTypes;
+using EvveLin.Admin.DtoClasses.TimeProfileTypes;
 
 
 // ReSharper disable ConvertPropertyToExpressionBody
