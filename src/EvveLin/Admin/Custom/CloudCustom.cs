@@ -1,4 +1,3 @@
-using com.evvelincc.GeneratedCode;
 using jQuerySupport.Library;
 using System;
 using System.Collections.Generic;
