@@ -31,7 +31,7 @@ namespace Example
                 CustomerId = 42,
                 Name = "Acme Ltd",
                 DomainName = "acme.example",
-                Server = new Server { Name = "pbx1", Ipaddress = "127.0.0.1" }
+                Server = new EvveLin.Admin.DtoClasses.CustomerTypes.Server { Name = "pbx1", Ipaddress = "127.0.0.1" }
             });
             Console.WriteLine("  {0} ({1}) on {2} at {3}", customer.Name, customer.DomainName, customer.Server.Name, customer.Server.Ipaddress);
 
@@ -46,9 +46,9 @@ namespace Example
             var member = RoundTrip(new RingGroupUser
             {
                 RingGroupId = 3,
-                User = new User { Extension = "201", Firstname = "Ann", Lastname = "Berg" }
+                User = new EvveLin.Admin.DtoClasses.RingGroupUserTypes.User { Extension = "201", Firstname = "Ann", Lastname = "Berg" }
             });
-            Console.WriteLine("  ring group {0}: {1}, voicemail PIN {2}", member.RingGroupId, member.DisplayFullnameWithExtension, member.User.VmPassword);
+            Console.WriteLine("  ring group {0}: {1}", member.RingGroupId, member.DisplayFullnameWithExtension);
 
             var agent = new AgentItem();
             agent.PropertyChanged += (sender, e) => Console.WriteLine("AgentItem changed: {0}", e.PropertyName);

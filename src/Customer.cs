@@ -97,7 +97,7 @@ namespace EvveLin.Admin.DtoClasses
         /// step.
         /// </summary>
         [DataMember]
-        public Server Server { get; set; }
+        public CustomerTypes.Server Server { get; set; }
 
         [DataMember]
         public int ServerId { get; set; }

@@ -18,7 +18,7 @@ namespace EvveLin.Admin.DtoClasses
         public int CallCenterQueues { get; set; }
 
         [DataMember]
-        public Customer Customer { get; set; }
+        public LicensingTypes.Customer Customer { get; set; }
 
         [DataMember]
         public int CustomerId { get; set; }

@@ -37,7 +37,7 @@ namespace EvveLin.Admin.DtoClasses
         public int RingGroupUserId { get; set; }
 
         [DataMember]
-        public User User { get; set; }
+        public RingGroupUserTypes.User User { get; set; }
 
         [DataMember]
         public int UserId { get; set; }

@@ -66,7 +66,7 @@ namespace EvveLin.Admin.DtoClasses
         public int SystemDiversionId { get; set; }
 
         [DataMember]
-        public SystemReason SystemReason { get; set; }
+        public SystemDiversionTypes.SystemReason SystemReason { get; set; }
 
         [DataMember]
         public int? SystemReasonId { get; set; }

@@ -29,12 +29,19 @@ namespace EvveLin.Admin.DtoClasses.Tests
                 CustomerId = 7,
                 Name = "Acme",
                 DomainName = "acme.example",
-                Server = new Server { ServerId = 3, Name = "pbx1", Ipaddress = "127.0.0.1" }
+                Server = new CustomerTypes.Server { Name = "pbx1", Ipaddress = "127.0.0.1" }
             });
             Assert.Equal("Acme", customer.Name);
             Assert.Equal("se", customer.DefaultLanguage);
-            Assert.Equal("pbx1", customer.Server.Name);
-            Assert.Equal(3, customer.Server.ServerId);
+            Assert.Equal(("pbx1", "127.0.0.1"), (customer.Server.Name, customer.Server.Ipaddress));
+
+            var licensing = RoundTrip(new Licensing
+            {
+                CustomerId = 7,
+                Users = 5,
+                Customer = new LicensingTypes.Customer { CustomerId = 7, DomainName = "acme.example" }
+            });
+            Assert.Equal((5, "acme.example"), (licensing.Users, licensing.Customer.DomainName));
 
             var queue = RoundTrip(new CallCenterQueue
             {
@@ -64,22 +71,30 @@ namespace EvveLin.Admin.DtoClasses.Tests
             {
                 Caption = "Closed",
                 DateTimeFrom = new DateTime(2026, 12, 24),
-                SystemReason = new SystemReason { SystemReasonId = 4, Text = "Holiday" }
+                SystemReasonId = 4,
+                SystemReason = new SystemDiversionTypes.SystemReason { Text = "Holiday" }
             });
             Assert.Equal("Closed", diversion.Caption);
             Assert.Equal(new DateTime(2026, 12, 24), diversion.DateTimeFrom);
             Assert.Null(diversion.DateTimeTo);
             Assert.Equal("Holiday", diversion.SystemReason.Text);
 
-            var user = new User { Extension = "201", Firstname = "Ann", Lastname = "Berg" };
-            user.Diversions = new ObservableCollection<Diversion> { new Diversion { Caption = "Away" } };
-            var member = RoundTrip(new RingGroupUser { RingGroupId = 5, Enable = true, User = user });
+            var member = RoundTrip(new RingGroupUser
+            {
+                RingGroupId = 5,
+                Enable = true,
+                User = new RingGroupUserTypes.User
+                {
+                    Extension = "201",
+                    Firstname = "Ann",
+                    Lastname = "Berg",
+                    Customer = new RingGroupUserTypes.UserTypes.Customer { DomainName = "acme.example" }
+                }
+            });
             Assert.Equal(5, member.RingGroupId);
             Assert.True(member.Enable);
             Assert.Equal("201 - Ann Berg", member.DisplayFullnameWithExtension);
-            Assert.Equal(user.Uuid, member.User.Uuid);
-            Assert.Equal(user.Password, member.User.Password);
-            Assert.Null(member.User.Diversions);
+            Assert.Equal("acme.example", member.User.Customer.DomainName);
         }
 
         [Fact]
