@@ -1,4 +1,3 @@
-using EvveLin.Admin.DtoClasses.DiversionTypes;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using EvveLin.Admin.DtoClasses.LicensingTypes;
 using System;
 using System.Runtime.Serialization;
 
